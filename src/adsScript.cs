@@ -41,6 +41,8 @@ public class AdsScript : MonoBehaviour {
 				.Build ();
 		interstitial.LoadAd (request);
 		interstitial.AdLoaded += Handleadloaded;
+		BannerAd = new BannerView ("YOUR_ADMOB_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
+		BannerAd.LoadAd (request);
 	}
 	public void ShowBanner(){
 		BannerAd.Show();
@@ -68,6 +70,7 @@ public class AdsScript : MonoBehaviour {
 	}
 	public void showBanner()
 	{
+		ShowBanner ();
 	}
 	// Update is called once per frame
 	void Update () {

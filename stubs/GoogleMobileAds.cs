@@ -20,6 +20,8 @@ namespace GoogleMobileAds.Api {
 		public void Destroy () => Console.WriteLine (adUnitId + " destroyed");
 	}
 	public class BannerView : InterstitialAd {
-		public BannerView (string adUnitId) : base (adUnitId) { }
+		public BannerView (string adUnitId, AdSize size, AdPosition position) : base (adUnitId) { }
 	}
+	public enum AdSize { Banner }
+	public enum AdPosition { Bottom }
 }

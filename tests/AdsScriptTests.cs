@@ -4,7 +4,9 @@ using Xunit;
 
 public class AdsScriptTests {
 	[Theory]
-	[InlineData ("Start", "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID loaded")]
+	[InlineData ("Start", "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID loaded\nYOUR_ADMOB_BANNER_AD_UNIT_ID loaded")]
+	[InlineData ("ShowBanner", "YOUR_ADMOB_BANNER_AD_UNIT_ID shown")]
+	[InlineData ("showBanner", "YOUR_ADMOB_BANNER_AD_UNIT_ID shown")]
 	[InlineData ("showinterstitial", "showing the ad \nYOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID shown")]
 	[InlineData ("RequestInterstetials", "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID loaded")]
 	[InlineData ("OnDestroy", "banner destroyed\nYOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID destroyed")]
