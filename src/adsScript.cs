@@ -51,6 +51,7 @@ public class AdsScript : MonoBehaviour {
 	public void RequestInterstetials(){
 		// Each call replaces the interstitial with a new instance, because one interstitial can
 		// only be shown once.
+		interstitial?.Destroy ();
 		interstitial = new InterstitialAd ("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID");
 		request = new AdRequest.Builder ()
 			.AddTestDevice ("YOUR_TEST_DEVICE_ID")
@@ -59,7 +60,7 @@ public class AdsScript : MonoBehaviour {
 		interstitial.AdLoaded += Handleadloaded;
 	}
 	public void Handleadloaded(object sender,System.EventArgs arg){
-		loaded = false;
+		loaded = true;
 
 	}
 

@@ -8,7 +8,7 @@ public class AdsScriptTests {
 	[InlineData ("ShowBanner", "YOUR_ADMOB_BANNER_AD_UNIT_ID shown")]
 	[InlineData ("showBanner", "YOUR_ADMOB_BANNER_AD_UNIT_ID shown")]
 	[InlineData ("showinterstitial", "showing the ad \nYOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID shown")]
-	[InlineData ("RequestInterstetials", "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID loaded")]
+	[InlineData ("RequestInterstetials", "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID destroyed\nYOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID loaded")]
 	[InlineData ("OnDestroy", "banner destroyed\nYOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID destroyed")]
 	public void DoesItsJob (string message, string lines) {
 		new AdsScript ();
